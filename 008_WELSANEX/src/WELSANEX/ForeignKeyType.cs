@@ -1,0 +1,24 @@
+namespace WELSANEX {
+    using System.Web;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    public enum ForeignKeyType {
+        
+        /// <remarks/>
+        NO_ACTION,
+        
+        /// <remarks/>
+        RESTRICT,
+        
+        /// <remarks/>
+        SET_NULL,
+        
+        /// <remarks/>
+        SET_DEFAULT,
+        
+        /// <remarks/>
+        CASCADE,
+    }
+}
