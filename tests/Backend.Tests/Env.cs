@@ -1,0 +1,54 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+
+namespace Backend.Tests
+{
+    /// <summary>Paths of the checkout and the event log folder that this test run reads.</summary>
+    public static class Env
+    {
+        public static readonly string Root = FindRoot();
+        public static readonly string Bin = Path.Combine(Root, "bin");
+        public static readonly string Stubs = Path.Combine(Root, "stubs");
+        public static readonly string EventLogDir = Path.Combine(Path.GetTempPath(), "backend-tests-eventlog-" + Process.GetCurrentProcess().Id);
+
+        static Env()
+        {
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + EventLogDir);
+        }
+
+        static string FindRoot()
+        {
+            var dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "Backend.sln"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+
+        /// <summary>All event log entries written so far, as text.</summary>
+        public static string[] EventLog()
+        {
+            var dir = Path.Combine(EventLogDir, "Application");
+            return Directory.Exists(dir) ? Directory.GetFiles(dir).Select(File.ReadAllText).ToArray() : new string[0];
+        }
+
+        /// <summary>Runs a program from bin/ under mono and returns its exit code and output.</summary>
+        public static (int code, string output) Run(string exe, string args, int timeoutMs = 60000)
+        {
+            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, exe) + "\" " + args)
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = Bin
+            };
+            psi.EnvironmentVariables["MONO_EVENTLOG_TYPE"] = "local:" + EventLogDir;
+            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            psi.EnvironmentVariables["PATH"] = Stubs + ":" + Environment.GetEnvironmentVariable("PATH");
+            using (var p = Process.Start(psi))
+            {
+                var output = p.StandardOutput.ReadToEndAsync();
+                var error = p.StandardError.ReadToEndAsync();
+                if (!p.WaitForExit(timeoutMs)) { p.Kill(); throw new TimeoutException(exe + " " + args); }
+                return (p.ExitCode, output.Result + error.Result);
+            }
+        }
+    }
+}
