@@ -7,8 +7,8 @@ namespace RemoveCert
     {
         static void Main(string[] args)
         {
-            // An empty name resolves the local host, giving its full DNS name.
-            var hostname = System.Net.Dns.GetHostEntry(string.Empty).HostName;
+            // The machine's host name resolves the local host, giving its full DNS name.
+            var hostname = System.Net.Dns.GetHostEntry(System.Net.Dns.GetHostName()).HostName;
             X509Store certStore = new X509Store(StoreName.My, StoreLocation.LocalMachine);
             certStore.Open(OpenFlags.ReadWrite | OpenFlags.IncludeArchived);
             // The port binding is removed before the certificate is deleted, so the binding is not

@@ -57,7 +57,7 @@ namespace TriggerTORBENIA
                             // The task action is passed as "\"path\"", so schtasks stores the
                             // executable path in quotes and a path with spaces stays one token.
                             // Example: /TR "\"C:\Program Files\X\TORBENIAServices.exe\"".
-                            ExecuteCommand(" /Change /TN TORBENIAService /TR " + doubleQuote + "\\" + doubleQuote + serExePath + doubleQuote + "" + doubleQuote + "");
+                            ExecuteCommand(" /Change /TN TORBENIAService /TR " + doubleQuote + "\\" + doubleQuote + serExePath + "\\" + doubleQuote + "" + doubleQuote + "");
                             break;
                         case "d":
                             AMSEventLog.WriteEntry($"Welrotec Service gateway -Deleting the task", System.Diagnostics.EventLogEntryType.Information);
@@ -91,7 +91,7 @@ namespace TriggerTORBENIA
             {
                 StartInfo =
                 {
-                    FileName = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.SystemX86), "schtasks.exe "),
+                    FileName = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.SystemX86), "schtasks.exe"),
                     Arguments = commandArgs,
                 }
             };

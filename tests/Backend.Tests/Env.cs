@@ -2,6 +2,9 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Backend.Tests
 {
@@ -33,22 +36,30 @@ namespace Backend.Tests
         }
 
         /// <summary>Runs a program from bin/ under mono and returns its exit code and output.</summary>
-        public static (int code, string output) Run(string exe, string args, int timeoutMs = 60000)
+        public static (int code, string output) Run(string exe, string args, params (string name, string value)[] environment)
         {
-            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, exe) + "\" " + args)
+            var psi = new ProcessStartInfo("mono", "\"" + (Path.IsPathRooted(exe) ? exe : Path.Combine(Bin, exe)) + "\" " + args)
             {
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = Bin
             };
             psi.EnvironmentVariables["MONO_EVENTLOG_TYPE"] = "local:" + EventLogDir;
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-            psi.EnvironmentVariables["PATH"] = Stubs + ":" + Environment.GetEnvironmentVariable("PATH");
+            psi.EnvironmentVariables["PATH"] = Stubs + "/netsh:" + Stubs + "/schtasks:" + Environment.GetEnvironmentVariable("PATH");
+            foreach (var (name, value) in environment) psi.EnvironmentVariables[name] = value;
             using (var p = Process.Start(psi))
             {
                 var output = p.StandardOutput.ReadToEndAsync();
                 var error = p.StandardError.ReadToEndAsync();
-                if (!p.WaitForExit(timeoutMs)) { p.Kill(); throw new TimeoutException(exe + " " + args); }
+                if (!p.WaitForExit(60000)) { p.Kill(); throw new TimeoutException(exe + " " + args); }
                 return (p.ExitCode, output.Result + error.Result);
             }
+        }
+
+        public static string NewTempDir()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "backend-tests-" + Guid.NewGuid());
+            Directory.CreateDirectory(dir);
+            return dir;
         }
     }
 }
