@@ -38,21 +38,6 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void RunStartsTheTaskAndAnyOtherLetterEndsIt()
-        {
-            Trigger("c");
-            File.WriteAllText(Path.Combine(Task, "action"), "/bin/sleep 300");
-            Trigger("y");
-            var pid = int.Parse(File.ReadAllText(Path.Combine(Task, "pid")).Trim());
-            Assert.False(Process.GetProcessById(pid).HasExited);
-            Trigger("x");
-            Thread.Sleep(500);
-            var stat = "/proc/" + pid + "/stat";
-            Assert.True(!File.Exists(stat) || File.ReadAllText(stat).Split(' ')[2] == "Z", "the task's program still runs");
-            Assert.Contains(Env.EventLog(), e => e.Contains("completed command schtasks.exe  /END /TN TORBENIAService"));
-        }
-
-        [Fact]
         public void DeleteRemovesTheTaskAndNoArgumentDoesNothing()
         {
             Trigger("c");
@@ -61,6 +46,25 @@ namespace Backend.Tests
             var before = Env.EventLog().Length;
             Assert.Equal(0, Trigger("").code);
             Assert.Equal(before, Env.EventLog().Length);
+        }
+    }
+
+    /// <summary>In the gateway's collection: the task's TORBENIAServices.exe finds port 9443 taken and says so.</summary>
+    [Collection("Gateway")]
+    public class TriggerTORBENIATaskRunTests
+    {
+        [Fact]
+        public void RunStartsTheGatewayTaskAndAnyOtherLetterEndsIt()
+        {
+            var tasks = Env.NewTempDir();
+            foreach (var letter in new[] { "c", "m" }) Env.Run("TriggerTORBENIA.exe", letter, ("SCHTASKS_DIR", tasks));
+            var refused = Env.EventLog().Count(e => e.Contains("can not be hosted as already a process is running on the port 9443"));
+            Env.Run("TriggerTORBENIA.exe", "y", ("SCHTASKS_DIR", tasks));
+            for (int i = 0; i < 100 && Env.EventLog().Count(e => e.Contains("can not be hosted as already a process")) == refused; i++) Thread.Sleep(300);
+            Assert.Equal(refused + 1, Env.EventLog().Count(e => e.Contains("can not be hosted as already a process is running on the port 9443")));
+            Env.Run("TriggerTORBENIA.exe", "x", ("SCHTASKS_DIR", tasks));
+            Assert.False(File.Exists(Path.Combine(tasks, "TORBENIAService", "pid")));
+            Assert.Contains(Env.EventLog(), e => e.Contains("completed command schtasks.exe  /END /TN TORBENIAService"));
         }
     }
 

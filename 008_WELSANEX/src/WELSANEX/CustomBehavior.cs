@@ -77,13 +77,13 @@ namespace WELSANEX
     public class SessionCookieMessageInspector : IDispatchMessageInspector
     {
         private const string addProxyURI = "urn:addProxy";
-        private const string getProxyURI = "urn:getProxyreq";
+        private const string getProxyURI = "urn:getProxy";
         private const string deleteProxyURI = "urn:deleteProxyService";
         private const string loginResponseURI = "urn:loginResponse";
 
         /// <summary>
-        /// Returns null as the correlation state because BeforeSendReply does not rely on anything
-        /// from the request.
+        /// Returns the request's action as the correlation state, so BeforeSendReply can tell a
+        /// login reply even where the reply carries no action.
         /// </summary>
         public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext instanceContext)
         {
@@ -170,7 +170,7 @@ namespace WELSANEX
                 }
             }
 
-            return null;
+            return request.Headers.Action;
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace WELSANEX
                 if (reply != null)
                 {
                     // Only login replies are rebuilt. Every other reply passes through unchanged.
-                    if (reply.Headers!= null && reply.Headers.Action == loginResponseURI)
+                    if (reply.Headers!= null && (reply.Headers.Action == loginResponseURI || Equals(correlationState, "urn:login")))
                     {
                         // serialize the reader...
                         XmlDocument xmlDoc = new XmlDocument();
@@ -198,11 +198,11 @@ namespace WELSANEX
                         // read the value
                         string respValue = "false";
 
-                        // The login result is read from the first child of the first node in the
-                        // body. An empty body leaves it as "false".
-                        if ((xmlDoc.ChildNodes.Count > 0) && (xmlDoc.ChildNodes[0].ChildNodes.Count > 0))
+                        // The login result is read from the first child of the body's document
+                        // element. An empty body leaves it as "false".
+                        if ((xmlDoc.DocumentElement != null) && (xmlDoc.DocumentElement.ChildNodes.Count > 0))
                         {
-                            respValue = xmlDoc.ChildNodes[0].ChildNodes[0].InnerText;
+                            respValue = xmlDoc.DocumentElement.ChildNodes[0].InnerText;
                         }
 
                         if (respValue.Equals("true", StringComparison.CurrentCultureIgnoreCase))

@@ -7,6 +7,9 @@ namespace WELSANEX {
     public enum ForeignKeyType {
         
         /// <remarks/>
+        NONE,
+        
+        /// <remarks/>
         NO_ACTION,
         
         /// <remarks/>

@@ -8,8 +8,9 @@ using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web.Hosting;
+using WELSANEX;
 
-namespace WELSANEX
+namespace SQLiteHelper
 {
     /// <summary>
     /// This class makes the underlying connections to the SQLite DB and executes queries into the

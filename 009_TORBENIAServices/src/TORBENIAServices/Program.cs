@@ -95,38 +95,40 @@ namespace TORBENIAServices
         private static void StartHost()
         {
             // get the name of the current host dynamically
-            string hostName = Dns.GetHostEntry(string.Empty).HostName;
+            string hostName = Dns.GetHostEntry(Dns.GetHostName()).HostName;
 
             // create host
             _hostServices = new ServiceHost(typeof(Services));
 
-            // The same binding instance is shared by all three endpoints, so its settings apply to
-            // each of them.
-            BasicHttpsBinding basicHttpsBindingService = new BasicHttpsBinding();
-            // allow large reads and size of max bytes...
-            basicHttpsBindingService.MaxReceivedMessageSize = 5242880;
+            // Each endpoint gets its own binding instance with the same settings; Mono joins
+            // endpoints that share one instance into one listener.
+            Func<BasicHttpsBinding> basicHttpsBindingService = () => new BasicHttpsBinding
+            {
+                // allow large reads and size of max bytes...
+                MaxReceivedMessageSize = 5242880
+            };
 
             // Add the behavior
             IEndpointBehavior behavior = new SessionCookieMessageBehavior();
 
             //Adding all services with HTTPS bidning - Service Admin
             EndpointAddress endpointAddressServiceAdmin = new EndpointAddress("https://" + hostName + ":9443/services/ServiceAdmin");
-            // The contract is taken from IServiceAdmin; the second type is passed as the service
+            // The contract is taken from IServiceAdmin; the second type is the service
             // implementation type used when building the contract description.
-            ServiceEndpoint serviceadminEndpoint = new ServiceEndpoint(ContractDescription.GetContract(typeof(IServiceAdmin), typeof(serviceadmin.ServiceAdminPortType)), basicHttpsBindingService, endpointAddressServiceAdmin);
+            ServiceEndpoint serviceadminEndpoint = new ServiceEndpoint(ContractDescription.GetContract(typeof(IServiceAdmin), typeof(Services)), basicHttpsBindingService(), endpointAddressServiceAdmin);
             // The same behavior instance is attached to every endpoint.
             serviceadminEndpoint.EndpointBehaviors.Add(behavior);
             _hostServices.AddServiceEndpoint(serviceadminEndpoint);
 
             //Adding all services with HTTPS bidning - Proxy Service Admin
             EndpointAddress endpointAddressProxyServiceAdmin = new EndpointAddress("https://" + hostName + ":9443/services/ProxyServiceAdmin");
-            ServiceEndpoint proxyserviceadminEndpoint = new ServiceEndpoint(ContractDescription.GetContract(typeof(IProxyServiceAdmin), typeof(proxyserviceadmin.ProxyServiceAdminPortType)), basicHttpsBindingService, endpointAddressProxyServiceAdmin);
+            ServiceEndpoint proxyserviceadminEndpoint = new ServiceEndpoint(ContractDescription.GetContract(typeof(IProxyServiceAdmin), typeof(Services)), basicHttpsBindingService(), endpointAddressProxyServiceAdmin);
             proxyserviceadminEndpoint.EndpointBehaviors.Add(behavior);
             _hostServices.AddServiceEndpoint(proxyserviceadminEndpoint);
 
             //Adding all services with HTTPS bidning - Authentication Admin
             EndpointAddress endpointAddressAuthenticationAdmin = new EndpointAddress("https://" + hostName + ":9443/services/AuthenticationAdmin");
-            ServiceEndpoint authenticationadminEndpoint = new ServiceEndpoint(ContractDescription.GetContract(typeof(IAuthenticationAdmin), typeof(authenticationadmin.AuthenticationAdminPortType)), basicHttpsBindingService, endpointAddressAuthenticationAdmin);
+            ServiceEndpoint authenticationadminEndpoint = new ServiceEndpoint(ContractDescription.GetContract(typeof(IAuthenticationAdmin), typeof(Services)), basicHttpsBindingService(), endpointAddressAuthenticationAdmin);
             authenticationadminEndpoint.EndpointBehaviors.Add(behavior);
             _hostServices.AddServiceEndpoint(authenticationadminEndpoint);
 

@@ -1,4 +1,4 @@
-using SQLite;
+using System.Data.SQLite;
 
 namespace WELSANEX.DataLayer
 {

@@ -1,0 +1,18 @@
+#!/bin/bash
+# Stand-in for the installer's step that makes the gateway's self-signed certificate for this host
+# and binds it to port 9443 (on Windows: the certificate store and `netsh http add sslcert`).
+# Under Mono the binding is the pair ~/.config/.mono/httplistener/9443.cer (DER) and 9443.pvk
+# (private key); the certificate is also trusted on this machine (Mono's store, through cert-sync),
+# so that clients that accept only certificates without errors take it.
+set -e
+port="${1:-9443}"
+dir="$HOME/.config/.mono/httplistener"
+work=$(mktemp -d)
+mkdir -p "$dir"
+openssl req -x509 -newkey rsa:2048 -nodes -keyout "$work/k.pem" -out "$work/c.pem" -days 365 \
+    -subj "/CN=$(hostname)" -addext "subjectAltName=DNS:$(hostname)" 2>/dev/null
+openssl x509 -in "$work/c.pem" -outform DER -out "$dir/$port.cer"
+openssl rsa -in "$work/k.pem" -outform PVK -pvk-none -out "$dir/$port.pvk" 2>/dev/null
+cert-sync --quiet --user "$work/c.pem"
+rm -rf "$work"
+echo "certificate for $(hostname) bound to port $port"
