@@ -14,5 +14,8 @@ namespace WELSANEX
 
         [OperationContract(Action="urn:addProxy", ReplyAction="urn:addProxyResponse"), FaultContract(typeof(proxyserviceadmin.ProxyServiceAdminProxyAdminException), Action="urn:addProxyProxyServiceAdminProxyAdminException", Name="ProxyServiceAdminProxyAdminException", Namespace="http://org.apache.synapse/xsd"), XmlSerializerFormat(SupportFaults=true)]
         proxyserviceadmin.addProxyResponse addProxy(proxyserviceadmin.addProxyRequest request);
+
+        [OperationContract(Action="urn:remakeDB", ReplyAction="urn:remakeDBResponse"), XmlSerializerFormat(SupportFaults=true)]
+        proxyserviceadmin.remakeDBResponse remakeDB();
     }
 }

@@ -268,6 +268,7 @@ namespace WELSANEX
                 foundWebResources = false,
                 mtomStatus = "false",
                 name = name, 
+                eprs = addresses,
                 scope = "request",
                 securityScenarioId = null,
                 serviceGroupName = name,

@@ -95,10 +95,10 @@ namespace WELSANEX.DataLayer
             // Query to make a blank table from the ServiceParameter class
             DataTable tblsp = new List<ServiceParameter>().ToDataTable();
 
-            // Use the helper class to create the ServiceParameter table with ServiceName as the primary key.
+            // Use the helper class to create the ServiceParameter table with ServiceName and ParameterName as the primary key.
             using (SQLiteHelper.SQLiteHelper myData = new SQLiteHelper.SQLiteHelper("torbenia.db3"))
             {
-                List<string> spKey = new List<string> { "ServiceName" };
+                List<string> spKey = new List<string> { "ServiceName", "ParameterName" };
                 myData.createTable("ServiceParameter", tblsp, spKey, ServiceAddressQuery);
             }
 
@@ -160,7 +160,7 @@ namespace WELSANEX.DataLayer
                 }
                 foreach (DataRow row in serviceList.Rows)
                 {
-                    returnDict[row.ItemArray[0].ToString()] = row.ItemArray[1].ToString();
+                    returnDict[row.ItemArray[0].ToString()] = EncryptHelper.Decrypt(row.ItemArray[1].ToString());
                 }
             }
 
@@ -296,9 +296,12 @@ namespace WELSANEX.DataLayer
                 filterData[filterData.Count - 1].Add(new Tuple<string, object>("UserName", EncryptHelper.Encrypt(userName)));
                 columns.Add(new List<string>());
                 columns[columns.Count - 1].Add("UserName");
+                // The encrypted UserName differs at every encryption, so the one login row is
+                // removed before the new one goes in.
+                myData.objGetScalar("DELETE FROM Users", new Tuple<string, object>[0]);
                 List<User> Login = new List<User>
                 {
-                    new User(EncryptHelper.Encrypt(userName), EncryptHelper.Encrypt(password))
+                    new User(EncryptHelper.Encrypt(userName), EncryptHelper.Encrypt(newPassword))
                 };
                 myData.insertOrReplaceIntoTable("Users", Login.ToDataTable(), filterData, columns, false);
             }
@@ -381,6 +384,7 @@ namespace WELSANEX.DataLayer
                     if (sd.Rows.Count > 0)
                     {
                         pd.enableSecurity = EncryptHelper.DecryptBool(sd.Rows[0].ItemArray[0].ToString());
+                        pd.enableSecuritySpecified = true;
                         pd.name = sd.Rows[0].ItemArray[1].ToString();
                         pd.endpointXML = EncryptHelper.Decrypt(sd.Rows[0].ItemArray[3].ToString());
                     }
