@@ -246,7 +246,7 @@ namespace Welrotec.Integration.AdminStudio
         public Receipt SendRequestToAS(ICredentials Credentials, string endPoint, List<KeyValuePair<string, string>> parameters)
         {
             parameters.Add(new KeyValuePair<string, string>(ConnectionHeaderKey, _encryptedConnStr));
-            HttpWebResponse webResponse = RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.post, endPoint, parameters, "", null);
+            HttpWebResponse webResponse = RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, endPoint, parameters, "", null);
             XmlSerializer serializer = new XmlSerializer(typeof(Receipt));
             // The response body must be XML for a Receipt. A deserialization failure is not caught
             // here, and the response is not disposed.

@@ -15,7 +15,7 @@ namespace Welrotec.Integration.AdminStudio.AdminStudioService
     /// A service class containing various methods accessible to the methodology.cs class; functons in this class provide client services to the AdminStudio methodologies by way of the catalog REST API. 
     /// </summary>
     /// <remarks>AdminStudio server is the REST API server in this context.</remarks>
-    public class CatalogAPIService : ICatalogAPI
+    public class CatalogAPIService : ICatalogAPI, IDisposable
     {
         /// <summary>
         /// Empty because the instance holds no unmanaged or disposable state of its own. Requests

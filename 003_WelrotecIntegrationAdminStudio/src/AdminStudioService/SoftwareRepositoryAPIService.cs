@@ -10,7 +10,7 @@ namespace Welrotec.Integration.AdminStudio.AdminStudioService
     /// A service class containing various methods accessible to the methodology.cs class; functons in this class provide client services to the AdminStudio methodologies by way of the software repository REST API. 
     /// </summary>
     /// <remarks>AdminStudio server is the REST API server in this context.</remarks>
-    public class SoftwareRepositoryAPIService : ISoftwareRepositoryAPI
+    public class SoftwareRepositoryAPIService : ISoftwareRepositoryAPI, System.IDisposable
     {
         /// <summary>
         /// Empty because no per-instance resources are held.

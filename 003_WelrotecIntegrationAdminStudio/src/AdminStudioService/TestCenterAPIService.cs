@@ -15,7 +15,7 @@ namespace Welrotec.Integration.AdminStudio.AdminStudioService
     /// A service class containing various methods accessible to the methodology.cs class; functons in this class provide client services to the AdminStudio methodologies by way of the TestCenterAPI REST API. 
     /// </summary>
     /// <remarks>AdminStudio server is the REST API server in this context.</remarks>
-    public class TestCenterAPIService : ITestCenterAPI
+    public class TestCenterAPIService : ITestCenterAPI, IDisposable
     {
         /// <summary>
         /// Empty because the instance holds no disposable resources.

@@ -50,7 +50,7 @@ namespace Welrotec.Integration.AdminStudio.Common
             {
                 "response", "data", "data"
             };
-            bool returnCode = XmlDeserializer.DeserializeMultiple<AACDeploymentTypeConversionRequest.data>(ref dataList, response, jsonFilter);
+            bool returnCode = XmlDeserializer.DeserializeMultiple<AACDeploymentTypeConversionRequest.data>(out dataList, response, jsonFilter);
 
             data = new List<AACDeploymentTypeConversionRequest>();
             foreach(AACDeploymentTypeConversionRequest.data dataInstance in dataList)

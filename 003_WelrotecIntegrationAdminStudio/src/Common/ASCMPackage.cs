@@ -43,7 +43,7 @@ namespace Welrotec.Integration.AdminStudio.Common
             {
                 "response", "data", "data"
             };
-            bool returnCode = XmlDeserializer.DeserializeMultiple<ASCMPackage.data>(ref dataList, response, jsonFilter);
+            bool returnCode = XmlDeserializer.DeserializeMultiple<ASCMPackage.data>(out dataList, response, jsonFilter);
             data = new List<ASCMPackage>();
             foreach (ASCMPackage.data dataInstance in dataList)
             {

@@ -47,7 +47,7 @@ namespace Welrotec.Integration.AdminStudio.Common
             };
             // This is filled with the data subtype, then added to the list as
             // ASPackageTestSummary.
-            bool returnCode = XmlDeserializer.DeserializeMultiple<ASPackageTestSummary.data>(ref dataList, response, jsonFilter);
+            bool returnCode = XmlDeserializer.DeserializeMultiple<ASPackageTestSummary.data>(out dataList, response, jsonFilter);
             data = new List<ASPackageTestSummary>();
             foreach (ASPackageTestSummary.data dataInstance in dataList)
             {

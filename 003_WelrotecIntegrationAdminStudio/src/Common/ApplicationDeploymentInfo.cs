@@ -48,7 +48,7 @@ namespace Welrotec.Integration.AdminStudio.Common
             {
                 "response", "data", "data"
             };
-            bool returnCode = XmlDeserializer.DeserializeMultiple<ApplicationDeploymentInfo.data>(ref dataList, response, jsonFilter);
+            bool returnCode = XmlDeserializer.DeserializeMultiple<ApplicationDeploymentInfo.data>(out dataList, response, jsonFilter);
             data = new List<ApplicationDeploymentInfo>();
             foreach (ApplicationDeploymentInfo.data dataInstance in dataList)
             {

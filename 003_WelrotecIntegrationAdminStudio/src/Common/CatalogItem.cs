@@ -29,7 +29,7 @@ namespace Welrotec.Integration.AdminStudio.Common
                 "response", "data", "data"
             };
 
-            bool returnCode = XmlDeserializer.DeserializeMultiple<CatalogItem.data>(ref dataList, response, jsonFilter);
+            bool returnCode = XmlDeserializer.DeserializeMultiple<CatalogItem.data>(out dataList, response, jsonFilter);
 
             data = new List<CatalogItem>();
             foreach(CatalogItem.data dataInstance in dataList)

@@ -26,6 +26,10 @@ namespace Welrotec.Integration.AdminStudio.Common
         StartFinishState = Complete,
         [Description("Error in Transaction")]
         HighestPrecedent = Error,
+        [Description("New Transaction")]
+        AF_Transaction_ReceiptCreated = New,
+        [Description("Cancelled Transaction")]
+        AF_Transaction_Cancelled = Cancelled,
     }
 
     #endregion

@@ -27,7 +27,7 @@ namespace Welrotec.Integration.AdminStudio.Common
                 "response", "data", "data"
             };
 
-            bool returnCode = XmlDeserializer.DeserializeMultiple<KeyWord.data>(ref dataList, response, jsonFilter);
+            bool returnCode = XmlDeserializer.DeserializeMultiple<KeyWord.data>(out dataList, response, jsonFilter);
 
             data = new List<KeyWord>();
             foreach(KeyWord.data dataInstance in dataList)

@@ -35,7 +35,7 @@ namespace Welrotec.Integration.AdminStudio.Common
             List<data> pluginData = new List<data>();
             var path = new string[] { "response", "data", "data" };
             // Each plugin element sits one "data" level below the single-plugin path.
-            bool returnValue = XmlDeserializer.DeserializeMultiple<data>( ref pluginData, response, path );
+            bool returnValue = XmlDeserializer.DeserializeMultiple<data>(out pluginData, response, path );
 
             data = new List<SupportedPlugin>();
             foreach( var pluginDatum in pluginData )

@@ -30,7 +30,7 @@ namespace Welrotec.Integration.AdminStudio.Common
             List<data> testData = new List<data>();
             var path = new string[] { "response", "data", "data" };
             // Each test element is one "data" level below the single-test path.
-            bool returnValue = XmlDeserializer.DeserializeMultiple<data>( ref testData, response, path );
+            bool returnValue = XmlDeserializer.DeserializeMultiple<data>(out testData, response, path );
 
             data = new List<TestPlugin>();
             foreach( var testDatum in testData )
