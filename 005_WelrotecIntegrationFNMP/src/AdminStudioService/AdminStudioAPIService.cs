@@ -22,7 +22,7 @@ namespace Welrotec.Integration.FNMP.AdminStudioService
     ///   It was left here for the purpose of supporting those integrations. Most often, however, instances
     ///   of Admin Studio will be "cloud-based", and this class should not be used.
     /// </summary>
-    public class AdminStudioAPIService : BaseIntegration<AdminStudioAPIService>, IAdminStudioAPI
+    public class AdminStudioAPIService : BaseIntegration<AdminStudioAPIService>, IAdminStudioAPI, IDisposable
     {
         public void Dispose()
         {}
@@ -43,7 +43,7 @@ namespace Welrotec.Integration.FNMP.AdminStudioService
             }
             else
             {
-                return GetPage<T>(uriFragment, request, null, null, headers);
+                return GetPage<T>(uriFragment, request, (List<KeyValuePair<string, string>>)null, null, headers);
             }
         }
         public FnmsPageResult<T> GetPage<T>(string uriFragment, FnmsPageRequest request, List<KeyValuePair<string, string>> parms, string state = null, Dictionary<string, string> headers = null) where T : new()
@@ -79,11 +79,11 @@ namespace Welrotec.Integration.FNMP.AdminStudioService
                 // entry afterwards; a null dictionary throws and the method returns null.
                 headers["Content-Type"] = "application/json";
                 url = string.Format("{0}/" + uriFragment, this.ASBaseUrl);
-                RESTHttpWebRequest.RequestMethodType method = RESTHttpWebRequest.RequestMethodType.Get;
+                RESTHttpWebRequest.RequestMethodType method = RESTHttpWebRequest.RequestMethodType.GET;
                 // A non-empty state is sent as the request body, which turns the call into a POST.
                 if (!string.IsNullOrEmpty(state))
                 {
-                    method = RESTHttpWebRequest.RequestMethodType.Post;
+                    method = RESTHttpWebRequest.RequestMethodType.POST;
                 }
                 else
                 {
@@ -240,7 +240,7 @@ namespace Welrotec.Integration.FNMP.AdminStudioService
             // calls.
             headers["Content-Type"] = "application/json";
             string url = string.Format("{0}/GetLastSuccessfulInventoryImport", this.ASBaseUrl);
-            RESTHttpWebRequest.RequestMethodType method = RESTHttpWebRequest.RequestMethodType.Get;
+            RESTHttpWebRequest.RequestMethodType method = RESTHttpWebRequest.RequestMethodType.GET;
             string state = "";
 
             DateTime? result;
@@ -279,7 +279,7 @@ namespace Welrotec.Integration.FNMP.AdminStudioService
                 Dictionary<string, string> mihead = new Dictionary<string, string>();
                 mihead["Content-Type"] = "application/json";
                 url = string.Format("{0}/SetApplicationStatus", this.ASBaseUrl);
-                RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.Post, url, paramsList, "", mihead);
+                RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, url, paramsList, "", mihead);
             }
         }
 
