@@ -3,6 +3,7 @@ using Welrotec.Integration.TORBENIA.TORBENIAProxyServiceAdmin;
 using Welrotec.Integration.TORBENIA.TORBENIAServiceAdmin;
 using Welrotec.Integration.TORBENIA.Interfaces;
 using System;
+using Exception = System.Exception;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -247,8 +248,9 @@ namespace Welrotec.Integration.TORBENIA
                 ServiceMetaDataWrapper serviceMetaDataWrapper = serviceAdmin.listServices(null, searchText, 0, true);
                 Logout(out loggedOut);
 
-                // The list is read after logout because it is already held in memory.
-                foreach (ServiceMetaData service in serviceMetaDataWrapper.services)
+                // The list is read after logout because it is already held in memory; a gateway
+                // with no services sends no list.
+                foreach (ServiceMetaData service in serviceMetaDataWrapper.services ?? new ServiceMetaData[0])
                 {
                     if (service != null)
                     {
@@ -976,6 +978,7 @@ namespace Welrotec.Integration.TORBENIA
             {
                 ProxyData proxyData = new ProxyData();
                 proxyData.enableSecurity = proxyInfo.enableSecurity;
+                proxyData.enableSecuritySpecified = true;
                 proxyData.name = proxyInfo.name;
                 proxyData.transports = proxyInfo.transports;
                 if (!string.IsNullOrEmpty(proxyInfo.endpointXML))

@@ -1,7 +1,7 @@
 using System;
 using Welrotec.Integration.TORBENIA.Interfaces;
 using Welrotec.Integration.Common.BaseClasses;
-using Welrotec.Integration.Common.ExtensionClasses;
+using Welrotec.Integration.Common.ExtensionMethods;
 
 namespace Welrotec.Integration.TORBENIA
 {

@@ -13,6 +13,9 @@ openssl req -x509 -newkey rsa:2048 -nodes -keyout "$work/k.pem" -out "$work/c.pe
     -subj "/CN=$(hostname)" -addext "subjectAltName=DNS:$(hostname)" 2>/dev/null
 openssl x509 -in "$work/c.pem" -outform DER -out "$dir/$port.cer"
 openssl rsa -in "$work/k.pem" -outform PVK -pvk-none -out "$dir/$port.pvk" 2>/dev/null
+# cert-sync replaces the user store with this list; a certificate made earlier for this host has the
+# same file name there, and is removed first so that the sync does not drop the new one with it.
+rm -f "$HOME/.config/.mono/new-certs/Trust/$(openssl x509 -hash -noout -in "$work/c.pem").0"
 cert-sync --quiet --user "$work/c.pem"
 rm -rf "$work"
 echo "certificate for $(hostname) bound to port $port"

@@ -6,6 +6,7 @@ using System.Web.Services;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Web.Services.Protocols;
+using Welrotec.Integration.TORBENIA.TORBENIAAuthenticationAdmin;
 
 
 namespace Welrotec.Integration.TORBENIA.TORBENIAServiceAdmin
