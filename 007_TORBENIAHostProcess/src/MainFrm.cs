@@ -70,7 +70,7 @@ namespace TORBENIAHostProcess
             store.Open(OpenFlags.ReadOnly);
 
             //Get TORBENIACertificate
-            string certName = Dns.GetHostEntry("").HostName;
+            string certName = Dns.GetHostEntry(Dns.GetHostName()).HostName;
             // Passing false as validOnly also returns self-signed certificates, which would fail
             // chain validation.
             X509Certificate2Collection filterColl = store.Certificates.Find(X509FindType.FindByIssuerName, certName, false);
@@ -137,7 +137,7 @@ namespace TORBENIAHostProcess
             bool isPortInUse = this.IsPortInUse(9443);
             if(isPortInUse)
             {
-                String strServerName = Dns.GetHostEntry("").HostName;
+                String strServerName = Dns.GetHostEntry(Dns.GetHostName()).HostName;
                 String strLogMsg = String.Empty;
                 Log(String.Format("Welrotec Service Gateway Self Hosted service started on following endpoints at {0} :\n", System.DateTime.Now));
                 strLogMsg = String.Format("{0} listening on URI: [{1}]", "BasicHttpsBinding_IServiceAdmin",
@@ -344,7 +344,7 @@ namespace TORBENIAHostProcess
         /// </summary>
         private void GetRegisteredServices()
         {
-            String strServerName = Dns.GetHostEntry("").HostName;
+            String strServerName = Dns.GetHostEntry(Dns.GetHostName()).HostName;
             Int32 registeredServicesCounter = 0;
             string dataFolder = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "App_Data"); 
             string dataFile = dataFolder + @"\torbenia.db3";
@@ -488,7 +488,7 @@ namespace TORBENIAHostProcess
             /* The local gateway uses a self-signed certificate; accept it only for this machine. */
             HttpWebRequest request = sender as HttpWebRequest;
             return request != null && request.RequestUri != null
-                && String.Equals(request.RequestUri.Host, Dns.GetHostEntry("").HostName, StringComparison.OrdinalIgnoreCase);
+                && String.Equals(request.RequestUri.Host, Dns.GetHostEntry(Dns.GetHostName()).HostName, StringComparison.OrdinalIgnoreCase);
         }
         /// <summary>
         /// Returns true only when the login succeeds and reports an administrator. Any exception,
@@ -500,7 +500,7 @@ namespace TORBENIAHostProcess
             bool authenticate=false;
             bool isAdmin;
             var cookie = new CookieContainer();
-            String strServerName = Dns.GetHostEntry("").HostName;
+            String strServerName = Dns.GetHostEntry(Dns.GetHostName()).HostName;
             System.UriBuilder u = new System.UriBuilder(strServerName);
             u.Port = 9443;
             u.Scheme = System.Uri.UriSchemeHttps;

@@ -29,6 +29,9 @@ namespace TORBENIAHostProcess
                     Application.SetCompatibleTextRenderingDefault(false);
 
                     _frm = new MainFrm();
+                    redirect.Event_Write += redirect_Write;
+                    redirect.Event_WriteLine += redirect_WriteLine;
+                    Console.SetOut(redirect);
                     // Blocks until Application.Exit, so the mutex is released only when the form's
                     // message loop ends.
                     Application.Run(_frm);
