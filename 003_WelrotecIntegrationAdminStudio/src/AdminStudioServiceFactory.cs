@@ -70,10 +70,10 @@ namespace Welrotec.Integration.AdminStudio
 
         public AdminStudioServiceFactory WithEncryptedConnectionString(string encryptedConnectionString)
         {
-            // The value is URL-encoded once, here, before it is stored. Every request then sends
-            // it as-is under the ConnectionInfo parameter, so callers should pass the raw
+            // The value is stored as given. Every request sends it under the ConnectionInfo
+            // parameter, which RESTHttpWebRequest URL-encodes once, so callers should pass the raw
             // encrypted string.
-            _encryptedConnStr = HttpUtility.UrlEncode(encryptedConnectionString);
+            _encryptedConnStr = encryptedConnectionString;
             return this;
         }
         /// <summary>

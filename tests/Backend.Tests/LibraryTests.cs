@@ -53,13 +53,17 @@ namespace Backend.Tests
         [Fact]
         public void WebTraceWritesOnlyLevelsAtOrUnderItsTraceLevel()
         {
+            // The trace writes to "<base>log\aes<guid>.log"; the test host's base folder has no
+            // trailing separator, and under MONO_IOMAP the backslash names a folder that must exist.
+            var folder = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+            Directory.CreateDirectory(folder + "log");
             var trace = WebTrace.Instance;
             var marker = Guid.NewGuid().ToString();
             trace.TraceLevel = TraceLevel.Warning;
             trace.LogWarning("warning " + marker);
             trace.LogInfo("info " + marker);
             new AdminStudio.ExceptionHandler.ExceptionHandler(new Exception("handled " + marker), true);
-            var text = string.Join("", Directory.GetFiles(Path.GetDirectoryName(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')), "*aes*.log", SearchOption.AllDirectories).Select(File.ReadAllText));
+            var text = string.Join("", Directory.GetFiles(Path.GetDirectoryName(folder), "*aes*.log", SearchOption.AllDirectories).Where(File.Exists).Select(File.ReadAllText));
             Assert.Contains(":: Warning: warning " + marker, text);
             Assert.Contains(":: Error: handled " + marker, text);
             Assert.DoesNotContain("info " + marker, text);

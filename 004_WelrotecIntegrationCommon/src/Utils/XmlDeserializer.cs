@@ -17,6 +17,8 @@ namespace Welrotec.Integration.Common.Utils
             data = new List<T>();
             if (response != null)
             {
+                // Disposing the response closes its connection once the answer is read.
+                using (response)
                 using (var reader = XmlReader.Create(response.GetResponseStream()))
                 {
                     try
@@ -75,6 +77,8 @@ namespace Welrotec.Integration.Common.Utils
         {
             if (response != null)
             {
+                // Disposing the response closes its connection once the answer is read.
+                using (response)
                 using (var reader = XmlReader.Create(response.GetResponseStream()))
                 {
                     try

@@ -1,0 +1,41 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Threading;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>A stand-in server from stubs/ (a Python program), run on a port of this machine.</summary>
+    public class StandIn : IDisposable
+    {
+        readonly Process process;
+        public readonly int Port;
+        public string Url => "http://127.0.0.1:" + Port;
+
+        public StandIn(string script, int port)
+        {
+            Port = port;
+            process = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Env.Stubs, script) + "\" " + port) { UseShellExecute = false });
+            for (int i = 0; i < 100 && !Listening(port); i++) Thread.Sleep(100);
+        }
+
+        static bool Listening(int port)
+        {
+            try { using (new TcpClient("127.0.0.1", port)) return true; }
+            catch (SocketException) { return false; }
+        }
+
+        public void Dispose()
+        {
+            if (!process.HasExited) process.Kill();
+            process.WaitForExit();
+        }
+    }
+
+    public class AdminStudioServer : StandIn { public AdminStudioServer() : base("adminstudio/adminstudio_server.py", 18086) { } }
+
+    [CollectionDefinition("AdminStudio")]
+    public class AdminStudioCollection : ICollectionFixture<AdminStudioServer> { }
+}
