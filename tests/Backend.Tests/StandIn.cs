@@ -14,10 +14,10 @@ namespace Backend.Tests
         public readonly int Port;
         public string Url => "http://127.0.0.1:" + Port;
 
-        public StandIn(string script, int port)
+        public StandIn(string script, int port, string arguments = "")
         {
             Port = port;
-            process = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Env.Stubs, script) + "\" " + port) { UseShellExecute = false });
+            process = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Env.Stubs, script) + "\" " + port + " " + arguments) { UseShellExecute = false });
             for (int i = 0; i < 100 && !Listening(port); i++) Thread.Sleep(100);
         }
 
@@ -38,4 +38,18 @@ namespace Backend.Tests
 
     [CollectionDefinition("AdminStudio")]
     public class AdminStudioCollection : ICollectionFixture<AdminStudioServer> { }
+}
+
+namespace Backend.Tests
+{
+    public class FnmpServer : StandIn
+    {
+        public const string Token = "cloud-token-for-tests";
+        public string OnPremises => Url + "/ManageSoftServices/ComplianceAPIService/ComplianceAPIService.asmx";
+        public string Cloud => "https://" + GatewayFixture.Host + ":18091/ComplianceAPIService.asmx";
+        public FnmpServer() : base("fnmp/fnmp_server.py", 18090, "18091 " + Token) { }
+    }
+
+    [CollectionDefinition("FNMP")]
+    public class FnmpCollection : ICollectionFixture<FnmpServer> { }
 }
