@@ -14,10 +14,11 @@ namespace Backend.Tests
         public readonly int Port;
         public string Url => "http://127.0.0.1:" + Port;
 
-        public StandIn(string script, int port, string arguments = "")
+        /// <summary>Runs stubs/script with the given arguments and waits until port listens.</summary>
+        public StandIn(int port, string script, string arguments)
         {
             Port = port;
-            process = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Env.Stubs, script) + "\" " + port + " " + arguments) { UseShellExecute = false });
+            process = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Env.Stubs, script) + "\" " + arguments) { UseShellExecute = false });
             for (int i = 0; i < 100 && !Listening(port); i++) Thread.Sleep(100);
         }
 
@@ -34,7 +35,7 @@ namespace Backend.Tests
         }
     }
 
-    public class AdminStudioServer : StandIn { public AdminStudioServer() : base("adminstudio/adminstudio_server.py", 18086) { } }
+    public class AdminStudioServer : StandIn { public AdminStudioServer() : base(18086, "adminstudio/adminstudio_server.py", "18086") { } }
 
     [CollectionDefinition("AdminStudio")]
     public class AdminStudioCollection : ICollectionFixture<AdminStudioServer> { }
@@ -47,7 +48,7 @@ namespace Backend.Tests
         public const string Token = "cloud-token-for-tests";
         public string OnPremises => Url + "/ManageSoftServices/ComplianceAPIService/ComplianceAPIService.asmx";
         public string Cloud => "https://" + GatewayFixture.Host + ":18091/ComplianceAPIService.asmx";
-        public FnmpServer() : base("fnmp/fnmp_server.py", 18090, "18091 " + Token) { }
+        public FnmpServer() : base(18090, "fnmp/fnmp_server.py", "18090 18091 " + Token) { }
     }
 
     [CollectionDefinition("FNMP")]

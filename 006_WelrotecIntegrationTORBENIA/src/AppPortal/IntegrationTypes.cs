@@ -42,6 +42,9 @@ namespace Welrotec.Integration.TORBENIA.AppPortal {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selfservice.local/ESD/WS")]
     public enum DeploymentTarget {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -49,6 +52,9 @@ namespace Welrotec.Integration.TORBENIA.AppPortal {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selfservice.local/ESD/WS")]
     public enum MobileAppType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -56,6 +62,9 @@ namespace Welrotec.Integration.TORBENIA.AppPortal {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selfservice.local/ESD/WS")]
     public enum DeploymentTechnologies {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -63,6 +72,9 @@ namespace Welrotec.Integration.TORBENIA.AppPortal {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selfservice.local/ESD/WS")]
     public enum StatusIDInfo {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -70,5 +82,8 @@ namespace Welrotec.Integration.TORBENIA.AppPortal {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selfservice.local/ESD/WS")]
     public enum SupportedDevices {
+        
+        /// <remarks/>
+        Unknown,
     }
 }

@@ -13,7 +13,6 @@ namespace Welrotec.Integration.TORBENIA.VDA {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/findAppByPackageCode", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("return", IsNullable=true)]
         public string findAppByPackageCode(string packageCode) {
             object[] results = this.Invoke("findAppByPackageCode", new object[] {packageCode});
             return ((string)(results[0]));

@@ -13,7 +13,6 @@ namespace Welrotec.Integration.TORBENIA.WFMAuthentication {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/RetrieveCatalogProvider", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("return", IsNullable=true)]
         public string RetrieveCatalogProvider() {
             object[] results = this.Invoke("RetrieveCatalogProvider", new object[] {});
             return ((string)(results[0]));
