@@ -57,6 +57,8 @@ namespace Backend.Tests
 
         public FormWindowState State => OnUi(() => Form.WindowState);
 
+        public bool TrayIconVisible => OnUi(() => ((NotifyIcon)Form.GetType().GetField("ntfy", Any).GetValue(Form)).Visible);
+
         public void WriteToConsole(string text) => Console.WriteLine(text);
     }
 }

@@ -17,7 +17,9 @@ namespace Backend.Tests
         {
             using (var tray = new Tray())
             {
+                // It starts minimized: the resize handler hides the window and shows the tray icon.
                 Assert.False(tray.Driver.Visible);
+                Assert.True(tray.Driver.TrayIconVisible);
                 var log = tray.Driver.Text("richTextBox1");
                 foreach (var service in new[] { "ServiceAdmin", "ProxyServiceAdmin", "AuthenticationAdmin" })
                     Assert.Contains("BasicHttpsBinding_I" + service + " listening on URI: [https://" + GatewayFixture.Host + ":9443/services/" + service + "]", log);
