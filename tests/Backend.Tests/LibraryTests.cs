@@ -63,6 +63,8 @@ namespace Backend.Tests
             trace.LogWarning("warning " + marker);
             trace.LogInfo("info " + marker);
             new AdminStudio.ExceptionHandler.ExceptionHandler(new Exception("handled " + marker), true);
+            var web = new AdminStudio.ExceptionHandler.ExceptionHandler(new System.Net.WebException("Unable to connect: refused"), false);
+            Assert.Equal("<span>Unable to connect.</span>", web.DisplayHTMLStub);
             var text = string.Join("", Directory.GetFiles(Path.GetDirectoryName(folder), "*aes*.log", SearchOption.AllDirectories).Where(File.Exists).Select(File.ReadAllText));
             Assert.Contains(":: Warning: warning " + marker, text);
             Assert.Contains(":: Error: handled " + marker, text);
