@@ -151,7 +151,7 @@ def compliance(op, a):
         record.update(WelrotecID=str(uuid.uuid4()), Classification='')
         applications.append(record)
         if a.get('evidence'):
-            evidence.append(dict(a['evidence'], WelrotecID=record['WelrotecID'], items=None))
+            evidence.append(dict(a['evidence'], WelrotecID=record['WelrotecID']))
         return result('Success', record['WelrotecID'])
     if op == 'CreateEvidenceForLocalApplication':
         e = a['evidence'] or {}

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Xml.Linq;
@@ -33,14 +32,8 @@ namespace Backend.Tests
                 start.EnvironmentVariables["MONO_EVENTLOG_TYPE"] = "local:" + Env.EventLogDir;
                 start.EnvironmentVariables["MONO_IOMAP"] = "all";
                 process = Process.Start(start);
-                while (!process.HasExited && !Listening()) Thread.Sleep(200);
+                while (!process.HasExited && !StandIn.Listening(9443)) Thread.Sleep(200);
             }
-        }
-
-        public static bool Listening()
-        {
-            try { using (var client = new TcpClient("127.0.0.1", 9443)) return true; }
-            catch (SocketException) { return false; }
         }
 
         public void Dispose()

@@ -22,7 +22,7 @@ namespace Backend.Tests
             for (int i = 0; i < 100 && !Listening(port); i++) Thread.Sleep(100);
         }
 
-        static bool Listening(int port)
+        public static bool Listening(int port)
         {
             try { using (new TcpClient("127.0.0.1", port)) return true; }
             catch (SocketException) { return false; }
@@ -39,10 +39,7 @@ namespace Backend.Tests
 
     [CollectionDefinition("AdminStudio")]
     public class AdminStudioCollection : ICollectionFixture<AdminStudioServer> { }
-}
 
-namespace Backend.Tests
-{
     public class FnmpServer : StandIn
     {
         public const string Token = "cloud-token-for-tests";

@@ -79,7 +79,7 @@ namespace Backend.Tests
         [Fact]
         public void SaysTheServiceIsNotHosted()
         {
-            if (GatewayFixture.Listening()) return;
+            if (StandIn.Listening(9443)) return;
             using (var tray = new Tray())
                 Assert.Contains("Service are not hosted", tray.Driver.Text("richTextBox1"));
         }
