@@ -19,6 +19,11 @@ namespace Backend.Tests
         static Env()
         {
             Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + EventLogDir);
+            // WebTrace takes its level from ISTraceSwitch once, when first used. Under Mono, System.Web's
+            // HttpUtility (in the AdminStudio client) swaps the configuration of this AppDomain for a web
+            // one, after which the switch reads Off: so the trace is made before a test runs a client.
+            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "log");
+            AdminStudio.Trace.WebTrace.Instance.LogAlways("test run");
         }
 
         static string FindRoot()
