@@ -246,7 +246,8 @@ class CloudHandler(Handler):
 
 
 def https_context():
-    folder = os.path.expanduser('~/.config/.mono/httplistener')
+    # Mono's configuration folder: $XDG_CONFIG_HOME, else ~/.config.
+    folder = os.path.join(os.environ.get('XDG_CONFIG_HOME') or os.path.expanduser('~/.config'), '.mono/httplistener')
     work = tempfile.mkdtemp()
     cert, key = os.path.join(work, 'c.pem'), os.path.join(work, 'k.pem')
     subprocess.run(['openssl', 'x509', '-inform', 'DER', '-in', os.path.join(folder, '9443.cer'), '-out', cert], check=True)

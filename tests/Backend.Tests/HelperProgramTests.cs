@@ -78,11 +78,11 @@ namespace Backend.Tests
             Directory.CreateDirectory(listener);
             File.WriteAllText(Path.Combine(listener, "9443.cer"), "cer");
             File.WriteAllText(Path.Combine(listener, "9443.pvk"), "pvk");
-            var run = Env.Run("RemoveCert.exe", "", ("HOME", home));
+            var run = Env.Run("RemoveCert.exe", "", ("XDG_CONFIG_HOME", Path.Combine(home, ".config")));
             Assert.Equal(0, run.code);
             Assert.Contains("SSL Certificate successfully deleted", run.output);
             Assert.Empty(Directory.GetFiles(listener));
-            Assert.Contains("SSL Certificate deletion failed", Env.Run("RemoveCert.exe", "", ("HOME", home)).output);
+            Assert.Contains("SSL Certificate deletion failed", Env.Run("RemoveCert.exe", "", ("XDG_CONFIG_HOME", Path.Combine(home, ".config"))).output);
         }
     }
 }
