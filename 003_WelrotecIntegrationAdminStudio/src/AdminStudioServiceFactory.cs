@@ -187,6 +187,29 @@ namespace Welrotec.Integration.AdminStudio
             }
         }
 
+        public delegate T GenericGetSoftwareRepositoryApiService<T>(ISoftwareRepositoryAPI service);
+
+        public T GetServiceProvider<T>(GenericGetSoftwareRepositoryApiService<T> method)
+        {
+            string _errorMessage;
+            return GetServiceProvider(method, out _errorMessage);
+        }
+
+        public T GetServiceProvider<T>(GenericGetSoftwareRepositoryApiService<T> method, out string errorMessage)
+        {
+            errorMessage = string.Empty;
+            try
+            {
+                return CreateASAPIService(method);
+            }
+            catch (Exception ex)
+            {
+                errorMessage = ex.Message;
+                _logger.LogErrorMessage(errorMessage, ex);
+                return default(T);
+            }
+        }
+
         private T CreateASAPIService<T>(GenericGetMessageApiService<T> method)
         {
             List<KeyValuePair<string, string>> nvps = new List<KeyValuePair<string, string>>();
@@ -235,6 +258,20 @@ namespace Welrotec.Integration.AdminStudio
                 return method(testApiService);
             }
         }
+
+        private T CreateASAPIService<T>(GenericGetSoftwareRepositoryApiService<T> method)
+        {
+            List<KeyValuePair<string, string>> nvps = new List<KeyValuePair<string, string>>();
+            nvps.Add(new KeyValuePair<string, string>(ConnectionHeaderKey, _encryptedConnStr));
+            using (SoftwareRepositoryAPIService softwareRepositoryApiService = new SoftwareRepositoryAPIService() { softwareRepositoryBaseUrl = _softwareRepositoryBaseUrl, parameters = nvps })
+            {
+                if (_alternateCredentials != null)
+                    softwareRepositoryApiService.Credentials = (ICredentials)_alternateCredentials;
+                else if (!string.IsNullOrEmpty(_alternateUsername) && !string.IsNullOrEmpty(_alternateDomain))
+                    softwareRepositoryApiService.Credentials = new NetworkCredential(_alternateUsername, _alternatePassword, _alternateDomain);
+                return method(softwareRepositoryApiService);
+            }
+        }
         #endregion
 
         #region Restful AdminStudio service members
@@ -249,8 +286,9 @@ namespace Welrotec.Integration.AdminStudio
             HttpWebResponse webResponse = RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, endPoint, parameters, "", null);
             XmlSerializer serializer = new XmlSerializer(typeof(Receipt));
             // The response body must be XML for a Receipt. A deserialization failure is not caught
-            // here, and the response is not disposed.
-            return (Receipt)serializer.Deserialize(webResponse.GetResponseStream());
+            // here; the response is disposed once it is read.
+            using (webResponse)
+                return (Receipt)serializer.Deserialize(webResponse.GetResponseStream());
         }
         #endregion
         #endregion Public Methods

@@ -248,12 +248,13 @@ class CloudHandler(Handler):
 def https_context():
     # Mono's configuration folder: $XDG_CONFIG_HOME, else ~/.config.
     folder = os.path.join(os.environ.get('XDG_CONFIG_HOME') or os.path.expanduser('~/.config'), '.mono/httplistener')
-    work = tempfile.mkdtemp()
-    cert, key = os.path.join(work, 'c.pem'), os.path.join(work, 'k.pem')
-    subprocess.run(['openssl', 'x509', '-inform', 'DER', '-in', os.path.join(folder, '9443.cer'), '-out', cert], check=True)
-    subprocess.run(['openssl', 'rsa', '-inform', 'PVK', '-in', os.path.join(folder, '9443.pvk'), '-out', key], check=True, capture_output=True)
     context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
-    context.load_cert_chain(cert, key)
+    # The unencrypted key lives only until the context has loaded it.
+    with tempfile.TemporaryDirectory() as work:
+        cert, key = os.path.join(work, 'c.pem'), os.path.join(work, 'k.pem')
+        subprocess.run(['openssl', 'x509', '-inform', 'DER', '-in', os.path.join(folder, '9443.cer'), '-out', cert], check=True)
+        subprocess.run(['openssl', 'rsa', '-inform', 'PVK', '-in', os.path.join(folder, '9443.pvk'), '-out', key], check=True, capture_output=True)
+        context.load_cert_chain(cert, key)
     return context
 
 

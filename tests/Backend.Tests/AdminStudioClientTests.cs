@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Welrotec.Integration.AdminStudio;
-using Welrotec.Integration.AdminStudio.AdminStudioService;
 using Welrotec.Integration.AdminStudio.Common;
 using Welrotec.Integration.AdminStudio.Interfaces;
 using Xunit;
 using Catalog = Welrotec.Integration.AdminStudio.AdminStudioServiceFactory.GenericGetCatalogApiService<bool>;
 using Message = Welrotec.Integration.AdminStudio.AdminStudioServiceFactory.GenericGetMessageApiService<Welrotec.Integration.AdminStudio.Common.Receipt>;
 using TestCenter = Welrotec.Integration.AdminStudio.AdminStudioServiceFactory.GenericGetTestCenterApiService<bool>;
+using Repository = Welrotec.Integration.AdminStudio.AdminStudioServiceFactory.GenericGetSoftwareRepositoryApiService<bool>;
 
 namespace Backend.Tests
 {
@@ -154,30 +154,33 @@ namespace Backend.Tests
         public void ChecksPackagesOutAndIn()
         {
             var id = Import("Repository.msi", "Repository").ToString();
-            var repository = new SoftwareRepositoryAPIService
-            {
-                softwareRepositoryBaseUrl = server.Url + "/softwarerepository",
-                parameters = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("ConnectionInfo", connection) }
-            };
-            using (repository)
-            {
-                repository.SetASSoftwareRepositoryCheckout(out Receipt receipt, id, "Repository", "someone");
-                Assert.Equal("Checked out by someone", receipt.StateDescription);
-                repository.SetASSoftwareRepositoryCheckout(out receipt, id, null, "other");
-                Assert.Equal((int)TransactionState.Error, receipt.State);
-                repository.SetASSoftwareRepositoryCheckin(out receipt, id);
-                Assert.Equal((int)TransactionState.Complete, receipt.State);
-                repository.SetASSoftwareRepositoryUndoCheckout(out receipt, id, "true");
-                Assert.Equal("Not checked out", receipt.StateDescription);
-            }
+            Receipt receipt = null;
+            bool OnRepository(Func<ISoftwareRepositoryAPI, bool> call) => Factory().GetServiceProvider(new Repository(s => call(s)));
+            OnRepository(s => s.SetASSoftwareRepositoryCheckout(out receipt, id, "Repository", "someone"));
+            Assert.Equal("Checked out by someone", receipt.StateDescription);
+            OnRepository(s => s.SetASSoftwareRepositoryCheckout(out receipt, id, null, "other"));
+            Assert.Equal((int)TransactionState.Error, receipt.State);
+            OnRepository(s => s.SetASSoftwareRepositoryCheckin(out receipt, id));
+            Assert.Equal((int)TransactionState.Complete, receipt.State);
+            OnRepository(s => s.SetASSoftwareRepositoryUndoCheckout(out receipt, id, "true"));
+            Assert.Equal("Not checked out", receipt.StateDescription);
+            Assert.False(new AdminStudioServiceFactory("http://127.0.0.1:1").GetServiceProvider(
+                new Repository(s => s.SetASSoftwareRepositoryCheckin(out receipt, id)), out string error));
+            Assert.Contains("The REST webservice operation has encountered the following exceptions", error);
         }
 
         [Fact]
         public void SendsARequestToTheServer()
         {
-            var receipt = Factory().SendRequestToAS(null, server.Url + "/requests/rescan", new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("scope", "all") });
-            Assert.Equal("rescan", receipt.FileName);
-            Assert.Contains("\"scope\": \"all\"", receipt.StateDescription);
+            // One process, one server: each response must be closed or the third request waits.
+            var factory = Factory();
+            var receipts = Enumerable.Range(0, 4).Select(i => factory.SendRequestToAS(null, server.Url + "/requests/rescan",
+                new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("scope", "all" + i) })).ToList();
+            Assert.Equal("rescan", receipts[3].FileName);
+            Assert.Contains("\"scope\": \"all3\"", receipts[3].StateDescription);
+            Assert.Equal(4, receipts.Select(r => r.ReceiptID).Distinct().Count());
+            var followed = factory.GetServiceProvider(new Message(s => { s.GetStatusForReceipt(out Receipt r, receipts[0].ReceiptID.ToString()); return r; }));
+            Assert.Contains("\"scope\": \"all0\"", followed.StateDescription);
         }
 
         [Fact]
