@@ -12,8 +12,14 @@ config="${XDG_CONFIG_HOME:-${HOME:-$(getent passwd "$(id -u)" | cut -d: -f6)}/.c
 dir="$config/.mono/httplistener"
 work=$(mktemp -d)
 mkdir -p "$dir"
-openssl req -x509 -newkey rsa:2048 -nodes -keyout "$work/k.pem" -out "$work/c.pem" -days 365 \
-    -subj "/CN=$(hostname)" -addext "subjectAltName=DNS:$(hostname)" 2>/dev/null
+# Mono's TLS fails every handshake with a key whose private numbers are shorter than full length
+# (about one 2048-bit key in twelve, d most often), so such a key is made again.
+while :; do
+    openssl req -x509 -newkey rsa:2048 -nodes -keyout "$work/k.pem" -out "$work/c.pem" -days 365 \
+        -subj "/CN=$(hostname)" -addext "subjectAltName=DNS:$(hostname)" 2>/dev/null
+    [ "$(openssl rsa -in "$work/k.pem" -traditional -outform DER 2>/dev/null | openssl asn1parse -inform DER |
+        awk -F: '/INTEGER/ { printf "%d ", length($NF) }')" = "2 512 6 512 256 256 256 256 256 " ] && break
+done
 openssl x509 -in "$work/c.pem" -outform DER -out "$dir/$port.cer"
 openssl rsa -in "$work/k.pem" -outform PVK -pvk-none -out "$dir/$port.pvk" 2>/dev/null
 # cert-sync replaces the user store with this list; a certificate made earlier for this host has the
