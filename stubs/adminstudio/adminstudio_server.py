@@ -29,7 +29,7 @@ TESTS = [('Best Practices', 0), ('OS Compatibility', 0), ('Application Conflicts
 ids = itertools.count(1)
 lock = threading.Lock()
 receipts = {}
-db = {'catalog': None, 'schema': 0, 'packages': {}, 'groups': {}, 'keywords': [], 'connections': {}, 'tests': {}, 'checkouts': {}}
+db = {'catalog': 'admin', 'schema': 1, 'packages': {}, 'groups': {}, 'keywords': [], 'connections': {}, 'tests': {}, 'checkouts': {}}
 
 
 def now():
@@ -83,7 +83,9 @@ class Handler(BaseHTTPRequestHandler):
 
     def handle_any(self):
         url = urlsplit(self.path)
-        query = dict(parse_qsl(url.query, keep_blank_values=True))
+        query = {}
+        for k, v in parse_qsl(url.query, keep_blank_values=True):
+            query[k] = query[k] + ',' + v if k in query else v  # a repeated key reads as its values joined by commas
         length = int(self.headers.get('Content-Length') or 0)
         body = self.rfile.read(length).decode('utf-8') if length else ''
         connection = query.get('ConnectionInfo', '')
@@ -143,27 +145,20 @@ def find_package(db, key):
 def catalog(method, rest, query, body, db):
     packages = db['packages']
     if method == 'PUT' and not rest:
-        if db['catalog'] is None:
-            return 200, new_receipt(ERROR, 'No catalog')
         db['schema'] += 1
         return 200, new_receipt(description='Catalog %s upgraded' % db['catalog'])
     if method == 'GET' and rest == ['details']:
-        if db['catalog'] is None:
-            return 404, value('No catalog')
         return 200, single(dict(RowId=1, UniqueId=1, SchemaVersion='%d.0' % db['schema'], LastUser=db['catalog'], LastUsed=now()))
-    if method == 'POST' and len(rest) == 1 and rest[0] not in ('distributionconnections', 'keyword'):
-        db['catalog'], db['schema'] = rest[0], 1
-        repository = json.loads(body).get('Path') if body else None
-        return 200, new_receipt(description='Catalog %s created' % rest[0], FileName=repository)
     if rest[:2] == ['deploymenttypes', 'groups'] and method == 'POST':
-        path = query.get('filepath')
-        if not path:
-            return 400, value('filepath is required')
         group = '/'.join(rest[2:])
-        name = path.replace('\\', '/').rsplit('/', 1)[-1]
-        row = next(ids)
         app = db['groups'].setdefault(group, dict(RowID=next(ids), GroupName=group or '/', Description='Group ' + (group or '/'),
                                                   CreatedDate=now(), ModifiedDate=now()))
+        path = query.get('filepath')
+        if not path:
+            repository = json.loads(body).get('Path') if body else None
+            return 200, new_receipt(description='Group %s created' % group, FileName=repository)
+        name = path.replace('\\', '/').rsplit('/', 1)[-1]
+        row = next(ids)
         packages[str(row)] = dict(RowID=row, PackageCode='{%s}' % str(uuid.uuid4()).upper(), ProductName=name.rsplit('.', 1)[0],
                                   ProductVersion='1.0', Manufacturer='', FileName=name, OriginalPackageLocation=path,
                                   ImportDate=now(), ApplicationsText=str(app['RowID']), Group=group, Properties={},

@@ -47,13 +47,15 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void CreatesUpgradesAndDescribesACatalog()
+        public void CreatesAGroupUpgradesAndDescribesTheCatalog()
         {
-            Assert.True(OnCatalog(s => s.NewASCatalog(out Receipt r, "Lifecycle")));
+            Assert.True(OnCatalog(s => s.NewASCatalog(out Receipt r, "Lifecycle/New")));
+            List<CatalogItem> groups = null;
+            Assert.True(OnCatalog(s => s.GetASCatalogItem(out groups, "Lifecycle")));
+            Assert.Equal("Lifecycle/New", groups.Single().GroupName);
             Assert.True(OnCatalog(s => s.UpgradeCatalog(out Receipt r)));
             CSSysSchemaInfoDisconnected info = null;
             Assert.True(OnCatalog(s => s.GetCatalogInfo(out info)));
-            Assert.Equal("Lifecycle", info.LastUser);
             Assert.Equal("2.0", info.SchemaVersion);
         }
 
@@ -88,7 +90,7 @@ namespace Backend.Tests
         {
             var id = Import("Props.msi", "Props").ToString();
             string value = null;
-            Assert.True(OnCatalog(s => s.SetASProperty(out value, id, "Owner", "Team A")));
+            Assert.True(OnCatalog(s => s.SetASProperty(out value, id, "Owner", "Team B") && s.SetASProperty(out value, id, "Owner", "Team A")));
             Assert.True(OnCatalog(s => s.GetASProperty(out value, id, "Owner")));
             Assert.Equal("Team A", value);
             OnCatalog(s => s.AddASKeywords(out value, "office"));

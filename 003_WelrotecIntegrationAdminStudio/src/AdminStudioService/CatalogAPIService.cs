@@ -66,7 +66,7 @@ namespace Welrotec.Integration.AdminStudio.AdminStudioService
             {
                 // Name is inserted as given, so any slashes in it become path segments rather than
                 // being escaped.
-                Url = string.Format("{0}/{1}", catalogBaseUrl, Name);
+                Url = string.Format("{0}/deploymenttypes/groups/{1}", catalogBaseUrl, Name);
                 if (SoftRepInfo != null)
                 {
                     // SoftRepData is serialized with its data-contract member names, so renaming
@@ -121,8 +121,7 @@ namespace Welrotec.Integration.AdminStudio.AdminStudioService
                 }
 
                 // Requires parameters to be non-null, otherwise Add throws before any request.
-                // Nothing in this class removes entries, so the pair stays in the list for later
-                // calls that share it.
+                // The pairs added here are removed again once the request completes.
                 parameters.Add(new KeyValuePair<string, string>("filepath", FilePath));
                 if (!string.IsNullOrEmpty(SupportFiles))
                 {
@@ -132,7 +131,18 @@ namespace Welrotec.Integration.AdminStudio.AdminStudioService
                 }
 
                 Url = string.Format("{0}/deploymenttypes/groups/{1}", catalogBaseUrl, GroupPath);
-                return Receipt.Deserialize(out Receipt, RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, Url, parameters, "", null));
+                try
+                {
+                    return Receipt.Deserialize(out Receipt, RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, Url, parameters, "", null));
+                }
+                finally
+                {
+                    parameters.Remove(new KeyValuePair<string, string>("filepath", FilePath));
+                    if (!string.IsNullOrEmpty(SupportFiles))
+                    {
+                        parameters.Remove(new KeyValuePair<string, string>("supportfiles", SupportFiles));
+                    }
+                }
             }
             // An empty FilePath skips the request and returns a default Receipt with false.
             Receipt = new Receipt();
@@ -214,12 +224,19 @@ namespace Welrotec.Integration.AdminStudio.AdminStudioService
             if (!string.IsNullOrEmpty(ID) && !string.IsNullOrEmpty(PropertyName))
             {
                 // The value travels as a query or form parameter named "value", not in the body. A
-                // null Value is still added as a pair. The pair remains in the shared list after
-                // the call.
+                // null Value is still added as a pair. The pair is removed from the shared list
+                // after the call.
                 parameters.Add(new KeyValuePair<string, string>("value", Value));
                 Url = string.Format("{0}/deploymenttypes/{1}/properties/{2}", catalogBaseUrl, ID, PropertyName);
 
-                return XmlData.Deserialize(out data, RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, Url, parameters, "", null));
+                try
+                {
+                    return XmlData.Deserialize(out data, RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, Url, parameters, "", null));
+                }
+                finally
+                {
+                    parameters.Remove(new KeyValuePair<string, string>("value", Value));
+                }
             }
             data = "";
             return false;
@@ -313,7 +330,14 @@ namespace Welrotec.Integration.AdminStudio.AdminStudioService
                 // the keyword itself never appears in the URL.
                 parameters.Add(new KeyValuePair<string, string>("keyword", Keyword));
                 Url = string.Format("{0}/keyword/", catalogBaseUrl);
-                return XmlData.Deserialize(out data, RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, Url, parameters, "", null));
+                try
+                {
+                    return XmlData.Deserialize(out data, RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, Url, parameters, "", null));
+                }
+                finally
+                {
+                    parameters.Remove(new KeyValuePair<string, string>("keyword", Keyword));
+                }
             }
             data = "";
             return false;
