@@ -60,8 +60,8 @@ namespace Welrotec.Integration.AdminStudio.AdminStudioService
             if (ID != null && ID != "")
             {
                 // Optional values are added only when non-empty, so the server applies its own
-                // defaults for omitted names. Added pairs persist in the shared list after the
-                // call.
+                // defaults for omitted names. Added pairs are removed from the shared list after
+                // the call.
                 if (!string.IsNullOrEmpty(ProductName))
                 {
                     parameters.Add(new KeyValuePair<string, string>("productName", ProductName));
@@ -71,7 +71,21 @@ namespace Welrotec.Integration.AdminStudio.AdminStudioService
                     parameters.Add(new KeyValuePair<string, string>("userName", UserName));
                 }
                 Url = string.Format("{0}/{1}/checkout", softwareRepositoryBaseUrl, ID);
-                return Welrotec.Integration.AdminStudio.Common.Receipt.Deserialize(out Receipt, RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, Url, parameters, "", null));
+                try
+                {
+                    return Welrotec.Integration.AdminStudio.Common.Receipt.Deserialize(out Receipt, RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, Url, parameters, "", null));
+                }
+                finally
+                {
+                    if (!string.IsNullOrEmpty(ProductName))
+                    {
+                        parameters.Remove(new KeyValuePair<string, string>("productName", ProductName));
+                    }
+                    if (!string.IsNullOrEmpty(UserName))
+                    {
+                        parameters.Remove(new KeyValuePair<string, string>("userName", UserName));
+                    }
+                }
             }
             // An empty ID sends nothing and returns a default Receipt with false; that receipt
             // carries no Uid to poll.
@@ -145,7 +159,17 @@ namespace Welrotec.Integration.AdminStudio.AdminStudioService
                 // The same ID rules apply as for checkout: it is inserted unescaped after the base
                 // URL.
                 Url = string.Format("{0}/{1}/undocheckout", softwareRepositoryBaseUrl, ID);
-                return Welrotec.Integration.AdminStudio.Common.Receipt.Deserialize(out Receipt, RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, Url, parameters, "", null));
+                try
+                {
+                    return Welrotec.Integration.AdminStudio.Common.Receipt.Deserialize(out Receipt, RESTHttpWebRequest.SendMessage(Credentials, RESTHttpWebRequest.RequestMethodType.POST, Url, parameters, "", null));
+                }
+                finally
+                {
+                    if (!string.IsNullOrEmpty(DeleteLocal))
+                    {
+                        parameters.Remove(new KeyValuePair<string, string>("deleteLocal", DeleteLocal));
+                    }
+                }
             }
             // An empty ID returns a default Receipt and false without contacting the server.
             Receipt = new Receipt();
