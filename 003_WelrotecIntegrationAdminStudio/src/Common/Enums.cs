@@ -37,8 +37,7 @@ namespace Welrotec.Integration.AdminStudio.Common
     #region Test Sets
 
     /// <summary>
-    /// Because all members share value 0, reading a Description by member name may give the
-    /// BestPractices text for any of them.
+    /// Members number from 0 in order, so each has its own value and its own Description.
     /// </summary>
     public enum TestSet
     {
@@ -46,19 +45,19 @@ namespace Welrotec.Integration.AdminStudio.Common
         BestPractices,
 
         [Description("Application Conflicts")]
-        AppConflicts = BestPractices,
+        AppConflicts,
 
         [Description("Operating System Compatibility")]
-        OSCompatibility = BestPractices,
+        OSCompatibility,
 
         [Description("Remote Application Publishing Compatibility")]
-        RemoteAppCompatibility = BestPractices,
+        RemoteAppCompatibility,
 
         [Description("Browser Compatibility")]
-        BrowserCompatibility = BestPractices,
+        BrowserCompatibility,
 
         [Description("Application Virtualization Compatibility")]
-        AppVitualizationCompatibility = BestPractices,
+        AppVitualizationCompatibility,
     }
     #endregion
 
