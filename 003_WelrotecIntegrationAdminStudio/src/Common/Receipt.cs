@@ -148,9 +148,10 @@ namespace Welrotec.Integration.AdminStudio.Common
             // The copy gets a new creation time rather than the source's time.
             TimeCreated = TimeAsReceiptTime();
             GroupPath = sourceReceipt.GroupPath;
-            // ReceiptID is assigned twice; ParentReceipt and PackageConversionData are not copied
-            // and stay null.
+            // ReceiptID is assigned twice.
             ReceiptID = sourceReceipt.ReceiptID;
+            ParentReceipt = sourceReceipt.ParentReceipt;
+            PackageConversionData = sourceReceipt.PackageConversionData;
             CancelTokenSource = sourceReceipt.CancelTokenSource;
             DeploymentData = sourceReceipt.DeploymentData;
             FixTransformPath = sourceReceipt.FixTransformPath;
