@@ -1,3 +1,4 @@
+using System;
 using System.Collections;					// System.Collections.IEnumerable
 using System.Collections.Generic;			// System.Collections.Generic.List
 using System.Dynamic;					    // System.Dynamic.ExpandoObject
@@ -12,6 +13,7 @@ namespace Welrotec.Integration.Common.Utils
         /// A list of Xml Node with elements that should 
         /// map to Lists in the generated ExpandObject.
         /// </summary>
+        [ThreadStatic]
         private static List<string> knownLists;
 
         /// <summary>
@@ -23,25 +25,22 @@ namespace Welrotec.Integration.Common.Utils
         /// <param name="KnownLists">Name of Xml element that should be mapped to a List.</param>
         public static void Parse(dynamic parent, XElement node, List<string> KnownLists = null)
         {
-            if (KnownLists != null)
-            {
-                // Nested calls pass null, so the list given on the outer call applies to the whole
-                // tree.
-                knownLists = KnownLists;
-            }
+            // Nested calls pass the current list on, so the list given on the outer call applies
+            // to the whole tree.
+            knownLists = KnownLists;
 
-            // Children are sorted by how often their name repeats, most first, so elements with
-            // the same count can still be interleaved across names.
+            // Children are sorted by how often their name repeats, most first, then by name so
+            // elements with the same count are grouped by name.
             var orderedElements =
                 from elt in node.Elements().Cast<XElement>()
-                orderby node.Elements(elt.Name.LocalName).Count() descending
+                orderby node.Elements(elt.Name).Count() descending, elt.Name.LocalName
                 select elt;
 
 
             if (node.HasElements)
             {
                 // Count of the most repeated child name; for a, a, b it is 2.
-                int maxElementCount = node.Elements(orderedElements.First().Name.LocalName).Count();
+                int maxElementCount = node.Elements(orderedElements.First().Name).Count();
                 bool knownListFound = false;
 
                 if (knownLists != null && knownLists.Count > 0)
@@ -62,8 +61,8 @@ namespace Welrotec.Integration.Common.Utils
                     foreach (var element in orderedElements)
                     {
 
-                        // A new list starts whenever the name changes; if one name recurs after
-                        // another name, its earlier list is replaced on the expando.
+                        // A new list starts whenever the name changes; children are grouped by
+                        // name, so each name gets one list.
                         if (element.Name.LocalName != tempName)
                         {
                             list = new List<dynamic>();
@@ -78,14 +77,14 @@ namespace Welrotec.Integration.Common.Utils
                         {
                             // Elements with children, or with a known list name, go into the list,
                             // so a single item still shows up as a one-element list.
-                            Parse(list, element);
+                            Parse(list, element, knownLists);
                             AddProperty(item, element.Name.LocalName, list);
                         }
                         else
                         {
                             // Leaf children with names not in the list become plain properties; a
                             // repeated leaf name keeps only the last value.
-                            Parse(item, element);
+                            Parse(item, element, knownLists);
                         }
                     }
 
@@ -111,7 +110,7 @@ namespace Welrotec.Integration.Common.Utils
 
                     foreach (var element in orderedElements)
                     {
-                        Parse(item, element);
+                        Parse(item, element, knownLists);
                     }
 
                     AddProperty(parent, node.Name.ToString(), item);
