@@ -268,8 +268,9 @@ namespace Welrotec.Integration.Common.Utils.REST
 
                     CreateRequestHeader(ref webReq, headers);
 
-                    // Write bytes to body if the request is a POST,PUT, DELETE method type as per RFC 2616
+                    // Write bytes to body if the request is a POST,PUT, DELETE or PATCH method type
                     if (messageType == RequestMethodType.DELETE.ToString()
+                        || messageType == RequestMethodType.PATCH.ToString()
                         || messageType == RequestMethodType.POST.ToString()
                         || messageType == RequestMethodType.PUT.ToString())
                     {
@@ -290,6 +291,10 @@ namespace Welrotec.Integration.Common.Utils.REST
                 }
                 catch (System.Net.WebException we)
                 {
+                    if (we.Response != null)
+                    {
+                        we.Response.Close();
+                    }
                     // Timeouts are detected by the exact English message text, so a localized
                     // message would count as an ordinary error.
                     if (we.Message.Equals("The operation has timed out"))
@@ -303,13 +308,12 @@ namespace Welrotec.Integration.Common.Utils.REST
                         //grabbed again, and if that itself gs past the timeout again the fulfiller will likely be hung forever.
                         int index = endPoint.IndexOf("page=1");
                         // Only the page=1 token is matched, not page=10: it must end the URL or be
-                        // followed by a non-digit. The check looks at endPoint[index + 7], one
-                        // character past the token, so page=1 with exactly one character after it
-                        // is not replaced.
+                        // followed by a non-digit. The check looks at endPoint[index + 6], the
+                        // character right after the token.
                         if (endPoint.IndexOf("GetInstalledForDevices?") != -1 && index != -1
-                            && (index == endPoint.Length - 6 || (endPoint.Length > (index + 7) && !char.IsDigit(endPoint[index + 7]))))
+                            && (index == endPoint.Length - 6 || (endPoint.Length > (index + 6) && !char.IsDigit(endPoint[index + 6]))))
                         {
-                            endPoint = endPoint.Replace("page=1", "page=2");
+                            endPoint = endPoint.Substring(0, index) + "page=2" + endPoint.Substring(index + 6);
                         }
                     }
                     else
@@ -331,8 +335,8 @@ namespace Welrotec.Integration.Common.Utils.REST
         public static string GetResponseBody(Stream stream)
         {
             string result = "";
-            // The body is decoded as ASCII, so non-ASCII bytes become question marks.
-            System.Text.Encoding encode = System.Text.Encoding.ASCII;
+            // The body is decoded as UTF-8.
+            System.Text.Encoding encode = System.Text.Encoding.UTF8;
 
             // Pipe the stream to a higher level stream reader with the required encoding format. 
             using (StreamReader readStream = new StreamReader(stream, encode))
