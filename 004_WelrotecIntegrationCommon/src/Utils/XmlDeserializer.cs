@@ -34,6 +34,7 @@ namespace Welrotec.Integration.Common.Utils
 
                         // After the path is walked, the reader sits on the last path element, and
                         // every following sibling with that same name becomes one list item.
+                        bool atNextItem = false;
                         do
                         {
                             // For object, each element's text content is read as a plain value;
@@ -41,6 +42,7 @@ namespace Welrotec.Integration.Common.Utils
                             if (typeof(T).Equals(typeof(Object)))
                             {
                                 data.Add((T)reader.ReadElementContentAsObject());
+                                atNextItem = reader.NodeType == XmlNodeType.Element && reader.Name == path[path.Length - 1];
                             }
                             else
                             {
@@ -49,7 +51,7 @@ namespace Welrotec.Integration.Common.Utils
                                 XmlSerializer extReader = new XmlSerializer(typeof(T));
                                 data.Add((T)extReader.Deserialize(reader.ReadSubtree()));
                             }
-                        } while (reader.ReadToNextSibling(path[path.Length - 1]));
+                        } while (atNextItem || reader.ReadToNextSibling(path[path.Length - 1]));
 
                         return true;
                     }
