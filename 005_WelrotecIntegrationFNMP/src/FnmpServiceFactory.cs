@@ -295,32 +295,29 @@ namespace Welrotec.Integration.FNMP
                 headers["Authorization"] = $"Bearer {_accessToken}";
             }
 
-            // The using block disposes the service before it is returned, so the caller receives
-            // an object that has already been disposed.
-            using (var webService = new AdminStudioService.AdminStudioAPIService()
+            // The service is returned undisposed; the caller owns it and disposes it when finished.
+            var webService = new AdminStudioService.AdminStudioAPIService()
             {
                 ASBaseUrl = _webServiceUrl,
                 parameters = parameters,
                 headers = headers
-            })
+            };
+            webService.WithLogger(_logger);
+
+            if (_alternateCredentials != null)
             {
-                webService.WithLogger(_logger);
-
-                if (_alternateCredentials != null)
-                {
-                    webService.Credentials = _alternateCredentials;
-                }
-                else if (!String.IsNullOrEmpty(_alternateUsername) && !String.IsNullOrEmpty(_alternateDomain))
-                {
-                    webService.Credentials = new System.Net.NetworkCredential(_alternateUsername, _alternatePassword, _alternateDomain);
-                }
-                else if (!string.IsNullOrEmpty(_accessToken))
-                {
-                    webService.Credentials = new System.Net.NetworkCredential("*", "*");
-                }
-
-                return webService;
+                webService.Credentials = _alternateCredentials;
             }
+            else if (!String.IsNullOrEmpty(_alternateUsername) && !String.IsNullOrEmpty(_alternateDomain))
+            {
+                webService.Credentials = new System.Net.NetworkCredential(_alternateUsername, _alternatePassword, _alternateDomain);
+            }
+            else if (!string.IsNullOrEmpty(_accessToken))
+            {
+                webService.Credentials = new System.Net.NetworkCredential("*", "*");
+            }
+
+            return webService;
         }
 
     }
