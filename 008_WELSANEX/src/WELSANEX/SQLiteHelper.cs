@@ -29,6 +29,11 @@ namespace SQLiteHelper
         private SQLiteConnection m_dbConnection;
 
         /// <summary>
+        /// Transaction begun last by startTransaction
+        /// </summary>
+        private SQLiteTransaction m_transaction;
+
+        /// <summary>
         /// Constructor to create the DB connection
         /// </summary>
         /// <param name="connectionPath">Path of the DB file</param>
@@ -79,14 +84,14 @@ namespace SQLiteHelper
                 }
 
 
-                // Under ASP.NET, MapPath already points at App_Data, so adding "App_Data" again
-                // gives App_Data\App_Data\dbName. A non-web host gets <exe
-                // folder>\App_Data\dbName. The folder must already exist before CreateFile is
-                // called.
-                _connection = Path.Combine(fullPathToDB, "App_Data",dbName);
+                // Under ASP.NET, MapPath already points at App_Data, so the file is
+                // App_Data\dbName. A non-web host gets <exe
+                // folder>\App_Data\dbName. The folder is created if it is missing.
+                _connection = isWeb ? Path.Combine(fullPathToDB, dbName) : Path.Combine(fullPathToDB, "App_Data",dbName);
 
                 if (!File.Exists(_connection))
                 {
+                    Directory.CreateDirectory(Path.GetDirectoryName(_connection));
                     SQLiteConnection.CreateFile(_connection);
                 }
 
@@ -118,7 +123,8 @@ namespace SQLiteHelper
         public SQLiteTransaction startTransaction()
         {
             // Callers own the returned transaction and must dispose it.
-            return m_dbConnection.BeginTransaction();
+            m_transaction = m_dbConnection.BeginTransaction();
+            return m_transaction;
         }
 
 
@@ -128,8 +134,9 @@ namespace SQLiteHelper
         /// <returns></returns>
         public SQLiteTransaction commitTransaction()
         {
-            // This begins a new transaction rather than committing one.
-            return m_dbConnection.BeginTransaction();
+            // Commits the transaction begun last by startTransaction.
+            m_transaction.Commit();
+            return m_transaction;
         }
         
 
@@ -599,8 +606,8 @@ namespace SQLiteHelper
         /// <returns>rows inserted if successful</returns>
         public int insertIntoTable(string name,List<Tuple<string, object>> rows)
         {
-            // On any failure this returns -1 and does not throw. In a batch, the remaining rows
-            // still run and the transaction still commits.
+            // On any failure this throws. In a batch, the remaining rows do not run and the
+            // transaction is not committed.
             try
             {
                 int result = -1;
@@ -675,7 +682,7 @@ namespace SQLiteHelper
                 }
                 catch (Exception)
                 {
-                    // do nothing here but catch
+                    throw;
                 }
 
                 return result;
