@@ -154,7 +154,7 @@ namespace WELSANEX
 
                     serviceList.Add(CreateMetaData(pair.Key, new[] { pair.Value }));
                 }
-                if (!string.IsNullOrEmpty(request.serviceSearchString) && !(serviceList.Select(m => m.name.Equals(request.serviceSearchString)).FirstOrDefault()))
+                if (!string.IsNullOrEmpty(request.serviceSearchString) && !serviceList.Any(m => m.name.Equals(request.serviceSearchString)))
                 {
                     // Use No service Uri to re-go back to the service not found page. (this is a workaround because we don't have a 404 error)
                     serviceList.Add(CreateMetaData("No-service", new string[] { string.Empty }));
