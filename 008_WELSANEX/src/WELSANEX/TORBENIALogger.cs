@@ -44,6 +44,8 @@ namespace WELSANEX
             Initialize(String.Format(@"{0}log\TORBENIA.log", strPath),2);
         }
 
+        private readonly object m_objWriteLock = new object();
+
         private static readonly TORBENIALogger _instance = new TORBENIALogger();
         public static TORBENIALogger Instance { get { return _instance; } }
 
@@ -121,14 +123,17 @@ namespace WELSANEX
 
                 // if file size > threshold then copy current content to a new file and
                 // reinitilaize this file for logging
-                if (CheckFileSizeandCreateNewFile())
+                lock (m_objWriteLock)
                 {
-                    WritetoFileStream(String.Format("{0}{1}--------------------------------------------------------------\r\n", GetBaseHeaderInfo(), WebHeaderInfo()));
-                }
+                    if (CheckFileSizeandCreateNewFile())
+                    {
+                        WritetoFileStream(String.Format("{0}{1}--------------------------------------------------------------\r\n", GetBaseHeaderInfo(), WebHeaderInfo()));
+                    }
 
-                StreamWriter objFile = File.AppendText(m_strLogName);
-                objFile.WriteLine(strText);
-                objFile.Close();
+                    StreamWriter objFile = File.AppendText(m_strLogName);
+                    objFile.WriteLine(strText);
+                    objFile.Close();
+                }
             }
             catch (Exception e)
             {
