@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Web;
 
@@ -133,6 +134,7 @@ namespace AdminStudio.Trace
         /// Writetoes the file stream.
         /// </summary>
         /// <param name="strText">The STR text.</param>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         private void WritetoFileStream(String strText)
         {
             try
