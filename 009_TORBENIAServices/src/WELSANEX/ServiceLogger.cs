@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using AdminStudio.Trace;
 
 namespace WELSANEX
@@ -113,6 +114,7 @@ namespace WELSANEX
         /// Writes the contents to physical file 
         /// </summary>
         /// <param name="strText">Text</param>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         private void WritetoFileStream(string strText)
         {
             try
