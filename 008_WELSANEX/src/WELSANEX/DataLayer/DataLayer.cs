@@ -257,9 +257,10 @@ namespace WELSANEX.DataLayer
                 {
                     Directory.CreateDirectory(mappedDataDirectory);
                 }
+                dbPath = mappedDataDirectory;
             }
 
-            string dbFile = Path.Combine(dbPath, "App_Data", "torbenia.db3");
+            string dbFile = Path.Combine(dbPath, "torbenia.db3");
 
             if (!File.Exists(dbFile))
             {
