@@ -222,7 +222,7 @@ namespace Welrotec.Integration.AdminStudio
                 // username with domain. A username without a domain sets no credentials, so the
                 // client keeps its own default.
                 if (_alternateCredentials != null)
-                    messageApiService.Credentials = (ICredentials)_alternateCredentials;
+                    messageApiService.Credentials = _alternateCredentials;
                 else if (!string.IsNullOrEmpty(_alternateUsername) && !string.IsNullOrEmpty(_alternateDomain))
                     messageApiService.Credentials = new NetworkCredential(_alternateUsername, _alternatePassword, _alternateDomain);
                 // The client is disposed as soon as the delegate returns. Any result that still
@@ -238,7 +238,7 @@ namespace Welrotec.Integration.AdminStudio
             using (CatalogAPIService catalogApiService = new CatalogAPIService() { catalogBaseUrl = _catalogBaseUrl, parameters = nvps })
             {
                 if (_alternateCredentials != null)
-                    catalogApiService.Credentials = (ICredentials)_alternateCredentials;
+                    catalogApiService.Credentials = _alternateCredentials;
                 else if (!string.IsNullOrEmpty(_alternateUsername) && !string.IsNullOrEmpty(_alternateDomain))
                     catalogApiService.Credentials = new NetworkCredential(_alternateUsername, _alternatePassword, _alternateDomain);
                 return method(catalogApiService);
@@ -252,7 +252,7 @@ namespace Welrotec.Integration.AdminStudio
             using (TestCenterAPIService testApiService = new TestCenterAPIService() { testCenterBaseUrl = _testBaseUrl, parameters = nvps })
             {
                 if (_alternateCredentials != null)
-                    testApiService.Credentials = (ICredentials)_alternateCredentials;
+                    testApiService.Credentials = _alternateCredentials;
                 else if (!string.IsNullOrEmpty(_alternateUsername) && !string.IsNullOrEmpty(_alternateDomain))
                     testApiService.Credentials = new NetworkCredential(_alternateUsername, _alternatePassword, _alternateDomain);
                 return method(testApiService);
@@ -266,7 +266,7 @@ namespace Welrotec.Integration.AdminStudio
             using (SoftwareRepositoryAPIService softwareRepositoryApiService = new SoftwareRepositoryAPIService() { softwareRepositoryBaseUrl = _softwareRepositoryBaseUrl, parameters = nvps })
             {
                 if (_alternateCredentials != null)
-                    softwareRepositoryApiService.Credentials = (ICredentials)_alternateCredentials;
+                    softwareRepositoryApiService.Credentials = _alternateCredentials;
                 else if (!string.IsNullOrEmpty(_alternateUsername) && !string.IsNullOrEmpty(_alternateDomain))
                     softwareRepositoryApiService.Credentials = new NetworkCredential(_alternateUsername, _alternatePassword, _alternateDomain);
                 return method(softwareRepositoryApiService);
