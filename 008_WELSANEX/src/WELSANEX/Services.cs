@@ -17,9 +17,9 @@ namespace WELSANEX
         {
             try
             {
-                var blah = DataLayer.DataLayer.getLogin(request.username, request.password);
+                var validLogin = DataLayer.DataLayer.getLogin(request.username, request.password);
 
-                if (blah)
+                if (validLogin)
                 {
                     DataLayer.DataLayer.setLogin(request.username, request.password, request.newPassword);
                     var res = DataLayer.DataLayer.getLogin(request.username, request.newPassword);
@@ -49,11 +49,11 @@ namespace WELSANEX
         {
             try
             {
-                var blah = DataLayer.DataLayer.getLogin(request.username, request.password);
+                var validLogin = DataLayer.DataLayer.getLogin(request.username, request.password);
 
-                if (blah)
+                if (validLogin)
                 {
-                    return new authenticationadmin.loginResponse() { @return = blah };
+                    return new authenticationadmin.loginResponse() { @return = validLogin };
                 }
                 else
                 {
