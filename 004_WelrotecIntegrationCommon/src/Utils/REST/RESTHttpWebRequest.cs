@@ -228,7 +228,7 @@ namespace Welrotec.Integration.Common.Utils.REST
 
             HttpWebRequest webReq;
             webReq = CreateWebRequest(messageType, endPoint, data.Length);
-            // Per Acceptance criteria (Jira item 5294) ('Attention: GZip compression in combination with PageSize parameter.')
+            // Per acceptance criteria ('Attention: GZip compression in combination with PageSize parameter.')
             // Do not set page size.
             // just use HttpWebRequest (HttpWebRequest.AutomaticDecompression) with DecompressionMethods.GZip and DecompressionMethods.Deflate decompression.
             webReq.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
