@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml;
 using System.Xml.Linq;
@@ -744,8 +745,8 @@ namespace Welrotec.Integration.TORBENIA
         }
 
         /// <summary>
-        /// Name and value go into the XML unescaped, so either must already be valid XML text. The
-        /// overWrite argument is not used in the request.
+        /// Name and value are escaped into the XML. The overWrite argument is not used in the
+        /// request.
         /// </summary>
         public bool AddNamedParameter(string serviceName, string name, string value, bool overWrite = true)
         {
@@ -755,7 +756,7 @@ namespace Welrotec.Integration.TORBENIA
             {
                 Welrotec.Integration.TORBENIA.TORBENIAServiceAdmin.ServiceAdmin serviceAdmin = new Welrotec.Integration.TORBENIA.TORBENIAServiceAdmin.ServiceAdmin() { CookieContainer = _cookie, Url = serviceAdminUrl };
                 string searchFormat = @"<parameter name=""{0}"" locked=""false"">{1}</parameter>";
-                string searchString = String.Format(searchFormat, name, value);
+                string searchString = String.Format(searchFormat, SecurityElement.Escape(name), SecurityElement.Escape(value));
                 Login();
                 serviceAdmin.setServiceParameters(serviceName, new string[] { searchString });
                 Logout(out loggedOut);

@@ -32,7 +32,8 @@ namespace Backend.Tests
         public void ARegisteredServiceIsFoundWithItsDataAndParameters()
         {
             var gateway = Gateway();
-            Assert.True(gateway.RegisterService(Proxy("ClientRegistered", "http://localhost:1/client", Tuple.Create("ClientRegistered", "username", "someone"))));
+            Assert.True(gateway.RegisterService(Proxy("ClientRegistered", "http://localhost:1/client", Tuple.Create("ClientRegistered", "username", "someone"),
+                Tuple.Create("ClientRegistered", "password", "p&ss<1>"))));
             Assert.True(gateway.ServiceExists("ClientRegistered"));
             Assert.Contains("ClientRegistered", gateway.GetServices(""));
             var data = gateway.GetProxyData("ClientRegistered");
@@ -44,6 +45,7 @@ namespace Backend.Tests
             Assert.Equal("http://localhost:1/client", gateway.GetActualServiceUrl("ClientRegistered"));
             Assert.Equal("http://localhost:1/client", gateway.GetEndpoint("ClientRegistered"));
             Assert.Equal("someone", gateway.GetNamedParameter("ClientRegistered", "username"));
+            Assert.Equal("p&ss<1>", gateway.GetNamedParameter("ClientRegistered", "password"));
         }
 
         [Fact]

@@ -10,6 +10,7 @@ using System.Web.Hosting;
 using IEnumerableHelper.Converter;
 using DataLayer.Encryption;
 using System.Reflection;
+using System.Security;
 using System.IO;
 using SQLiteHelper;
 
@@ -237,7 +238,7 @@ namespace WELSANEX.DataLayer
 
                 foreach (DataRow row in myData.dbGetFromSelect(queryText, ServiceFilterData).Rows)
                 {
-                    returnList.Add(string.Format(template, row.ItemArray[0].ToString(), EncryptHelper.Decrypt(row.ItemArray[1].ToString())));
+                    returnList.Add(string.Format(template, SecurityElement.Escape(row.ItemArray[0].ToString()), SecurityElement.Escape(EncryptHelper.Decrypt(row.ItemArray[1].ToString()))));
                 }
 
             return returnList.ToArray();
