@@ -181,7 +181,7 @@ namespace WELSANEX.DataLayer
                 using (SQLiteHelper.SQLiteHelper myData = new SQLiteHelper.SQLiteHelper("torbenia.db3"))
                 foreach (DataRow row in myData.dbGetFromSelect(queryText, FilterData).Rows)
                 {
-                    returnDict[row.ItemArray[0].ToString()] = row.ItemArray[1].ToString();
+                    returnDict[row.ItemArray[0].ToString()] = EncryptHelper.Decrypt(row.ItemArray[1].ToString());
                 }
             }
 
@@ -210,7 +210,7 @@ namespace WELSANEX.DataLayer
                     {
                         ServiceFilterData.Add(new List<Tuple<string, object>>());
                         ServiceFilterData[ServiceFilterData.Count - 1].Add(new Tuple<string, object>("ServiceName", serviceName));
-                        ServiceFilterData[ServiceFilterData.Count - 1].Add(new Tuple<string, object>("ParameterName", sent));
+                        ServiceFilterData[ServiceFilterData.Count - 1].Add(new Tuple<string, object>("ParameterName", kvp.Key));
 
                         ServiceColumns.Add(new List<string>());
                         ServiceColumns[ServiceFilterData.Count - 1].Add("ServiceName");
@@ -305,7 +305,7 @@ namespace WELSANEX.DataLayer
                 {
                     new User(EncryptHelper.Encrypt(userName), EncryptHelper.Encrypt(newPassword))
                 };
-                myData.insertOrReplaceIntoTable("Users", Login.ToDataTable(), filterData, columns, false);
+                passChange = myData.insertOrReplaceIntoTable("Users", Login.ToDataTable(), filterData, columns, false) > 0;
             }
 
             return passChange;
