@@ -260,10 +260,10 @@ namespace SQLiteHelper
                             sb.Append(", ");
                         }
 
-                        // Every character that is not alphanumeric is stripped from the column
-                        // name, so "user_name" becomes "username". Primary and foreign key names
-                        // are not stripped, so they must already match the stripped names.
-                        var colName = Regex.Replace(columns[i].Item1, "[^A-Za-z0-9]+", "").Replace(" ","");
+                        // Every character that is not alphanumeric or an underscore is stripped
+                        // from the column name. Primary and foreign key names are not stripped, so
+                        // they must already match the stripped names.
+                        var colName = Regex.Replace(columns[i].Item1, "[^A-Za-z0-9_]+", "").Replace(" ","");
 
                         sb.Append(colName + " "+ columns[i].Item2);
                     }
