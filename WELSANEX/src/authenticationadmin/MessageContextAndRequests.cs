@@ -1047,7 +1047,7 @@ namespace authenticationadmin {
         }
         
         /// <remarks/>
-        public changePasswordRequest(string username, string password, string remoteAddress) {
+        public changePasswordRequest(string username, string password, string newPassword, string remoteAddress) {
             this.username = username;
             this.password = password;
             this.newPassword = newPassword;
