@@ -5,6 +5,7 @@ using serviceadmin;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -517,7 +518,7 @@ namespace TORBENIAHostProcess
                 try
                 {
                     // The shared cookie container carries the session from login to logout.
-                    addminService.login("admin", "admin", strServerName, out authenticate, out isAdmin);
+                    addminService.login(ConfigurationManager.AppSettings["GatewayUserName"], ConfigurationManager.AppSettings["GatewayPassword"], strServerName, out authenticate, out isAdmin);
                     addminService.logout(); //In case of self hosted code need to kill the session, else Db Path get lock eventhough
                                             //Self hosted service closed.              
                     authenticationStatus = authenticate && isAdmin;
